@@ -63,8 +63,7 @@ namespace UnityEngine
 
         public void SendMessage(string methodName)
         {
-            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            (method ?? throw new MissingMethodException(GetType().Name, methodName)).Invoke(this, null);
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 
