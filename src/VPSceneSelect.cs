@@ -16,9 +16,9 @@ public class VPSceneSelect : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        // 0x96 is 150, half the 300-pixel grid width, so the grid is centred horizontally; it sits
+        // 150 is half the 300-pixel grid width, so the grid is centred horizontally; it sits
         // at 90% of screen height. All 11 labels go in one row.
-        this.VPselGridInt = GUI.SelectionGrid(new Rect((float)((Screen.width / 2) - 0x96), Screen.height * 0.9f, 300f, 50f), this.VPselGridInt, this.VPselStrings, 11);
+        this.VPselGridInt = GUI.SelectionGrid(new Rect((Screen.width / 2) - 150, Screen.height * 0.9f, 300f, 50f), this.VPselGridInt, this.VPselStrings, 11);
         // Index n loads "Scene(n+1)", so the 11 labels need 11 matching scene names in the build.
         if (this.VPselGridInt == 0)
         {
